@@ -356,6 +356,66 @@ namespace DataCollection
             return recordType.ToString();
         }
 
+        /// <summary>
+        /// Refills the records list and the summary from _lstTask: a records row per record and a
+        /// summary row per task group, the task and device taken from the key of toTaskKey.
+        /// </summary>
+        private void flushRecords()
+        {
+            m_lstRecords.Items.Clear();
+            lstSummary.Items.Clear();
+            foreach (KeyValuePair<string, Dictionary<string, PTDevice.Record>> task in _lstTask)
+            {
+                int n = task.Key.LastIndexOf(",DEVICE=");
+                string taskId = task.Key.Substring("TASK=".Length, n - "TASK=".Length);
+                string deviceId = task.Key.Substring(n + ",DEVICE=".Length);
+                foreach (PTDevice.Record record in task.Value.Values)
+                {
+                    m_lstRecords.Items.Add(new ListViewItem(new string[] {
+                        (m_lstRecords.Items.Count + 1).ToString(),
+                        taskId,
+                        deviceId,
+                        string.Format("{0:yyyy-MM-dd HH:mm:ss}", record.RecordTime),
+                        ToTypeName(record.RecordType),
+                        record.GetId(),
+                        DeviceSDK.Miscellaneous.Assistant.ToHexString(record.RawData, 0, record.RawData.Length) }));
+                }
+                lstSummary.Items.Add(new ListViewItem(new string[] {
+                    (lstSummary.Items.Count + 1).ToString(), taskId, deviceId, task.Value.Count.ToString() }));
+            }
+            toolStripStatusCount.Text = ResourceString.Count + ":" + m_lstRecords.Items.Count;
+        }
+
+        /// <summary>
+        /// Writes an .xls with a sheet for each list, named by its tab: the column headers, then
+        /// a row for each list row.
+        /// </summary>
+        private void CreateXLS(string fileName)
+        {
+            HSSFWorkbook workbook = new HSSFWorkbook();
+            foreach (ListView list in new ListView[] { m_lstRecords, lstSummary })
+            {
+                ISheet sheet = workbook.CreateSheet(list.Parent.Text);
+                IRow header = sheet.CreateRow(0);
+                for (int c = 0; c < list.Columns.Count; c++)
+                {
+                    header.CreateCell(c).SetCellValue(list.Columns[c].Text);
+                }
+                for (int r = 0; r < list.Items.Count; r++)
+                {
+                    IRow row = sheet.CreateRow(r + 1);
+                    for (int c = 0; c < list.Items[r].SubItems.Count; c++)
+                    {
+                        row.CreateCell(c).SetCellValue(list.Items[r].SubItems[c].Text);
+                    }
+                }
+            }
+            using (FileStream fs = new FileStream(fileName, FileMode.Create))
+            {
+                workbook.Write(fs);
+            }
+        }
+
         private void inportLogToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
