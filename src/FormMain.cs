@@ -474,14 +474,18 @@ namespace DataCollection
 
         private void toolStripButtonTaskSet_Click(object sender, EventArgs e)
         {
-            FormTaskSet formTaskSet = new FormTaskSet();
-            formTaskSet.ShowDialog();
+            using (FormTaskSet formTaskSet = new FormTaskSet())
+            {
+                formTaskSet.ShowDialog();
+            }
         }
 
         private void taskSetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormTaskSet formTaskSet = new FormTaskSet();
-            formTaskSet.ShowDialog();
+            using (FormTaskSet formTaskSet = new FormTaskSet())
+            {
+                formTaskSet.ShowDialog();
+            }
         }
 
         private void toolStripContainer_TopToolStripPanel_Click(object sender, EventArgs e)
