@@ -27,14 +27,14 @@ namespace DataCollection
         }
 
 
-        private DeviceSDK.PTDevice nPos = null;
+        private DeviceSDK.PTDevice device = null;
 
         private bool _isCancel = false;
 
-        public FormPT180(DeviceSDK.PTDevice nPos)
+        public FormPT180(DeviceSDK.PTDevice device)
         {
             InitializeComponent();
-            this.nPos = nPos;
+            this.device = device;
         }
 
 
@@ -50,15 +50,15 @@ namespace DataCollection
 
         private void btnCreateSession_Click(object sender, EventArgs e)
         {
-            nPos.SetTaskId(txtTask.Text);
-            nPos.DoBeep(800, 1, 300, 0);
+            device.SetTaskId(txtTask.Text);
+            device.DoBeep(800, 1, 300, 0);
         }
 
         private void flush()
         {
-            labDeviceNo.Text = nPos.GetDeviceNo();
-            labDeviceType.Text = nPos.GetDeviceType();
-            labDeviceVersion.Text = nPos.GetDeviceVersion();
+            labDeviceNo.Text = device.GetDeviceNo();
+            labDeviceType.Text = device.GetDeviceType();
+            labDeviceVersion.Text = device.GetDeviceVersion();
 
             // Type 1 units get no task-id controls and no task-id read, so txtTask and labSession
             // keep their previous text.
@@ -71,32 +71,32 @@ namespace DataCollection
             else
             {
                 // The same id fills the editable box and the read-only display.
-                txtTask.Text = labSession.Text = nPos.GetTaskId();
+                txtTask.Text = labSession.Text = device.GetTaskId();
                 btnCreateSession.Enabled = true;
                 btnClearSession.Enabled = true;
                 txtTask.Enabled = true;
             } 
 
-            labRecordCount.Text = nPos.GetRecordCount().ToString();
-            labTime.Text = nPos.GetTime().ToString();
+            labRecordCount.Text = device.GetRecordCount().ToString();
+            labTime.Text = device.GetTime().ToString();
         }
 
         private void btnFlushAll_Click(object sender, EventArgs e)
         {
             flush();
-            nPos.DoBeep(800, 1, 300, 0);
+            device.DoBeep(800, 1, 300, 0);
         }
 
         private void btnVerifyTime_Click(object sender, EventArgs e)
         {
-            nPos.SetTime(DateTime.Now);
-            nPos.DoBeep(800, 1, 300, 0);
+            device.SetTime(DateTime.Now);
+            device.DoBeep(800, 1, 300, 0);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (chkClearAll.Checked)
-                nPos.ClearRecords(268435455);
+                device.ClearRecords(268435455);
             else
             {
                 int c;
@@ -108,10 +108,10 @@ namespace DataCollection
                     return;
                 }
 
-                nPos.ClearRecords(int.Parse(txtDeleteCount.Text));
+                device.ClearRecords(int.Parse(txtDeleteCount.Text));
             }
             
-            nPos.DoBeep(800, 1, 300, 0);
+            device.DoBeep(800, 1, 300, 0);
         }
 
         private void chkClearAll_CheckedChanged(object sender, EventArgs e)
@@ -131,10 +131,10 @@ namespace DataCollection
 
         private void btnClearSession_Click(object sender, EventArgs e)
         {
-            nPos.SetTaskId(null);
+            device.SetTaskId(null);
             // labSession still shows the old id until the next refresh.
             txtTask.Text = "";
-            nPos.DoBeep(800, 1, 300, 0);
+            device.DoBeep(800, 1, 300, 0);
         }
     }
 }
