@@ -61,9 +61,9 @@ namespace DataCollection
         /// The key groups records by task and device. For example, task "5" on device "A1" gives
         /// "TASK=5,DEVICE=A1".
         /// </summary>
-        private string toTaskKey(string taskId, string devcieId)
+        private string toTaskKey(string taskId, string deviceId)
         {
-            return "TASK=" + taskId + ",DEVICE=" + devcieId;
+            return "TASK=" + taskId + ",DEVICE=" + deviceId;
         }
         public void saveLog(string strLog)
         {
