@@ -21,8 +21,8 @@ namespace DataCollection
         /// Maps a task key from toTaskKey to that task's records, keyed by each record's ToString
         /// text.
         /// </summary>
-        private System.Collections.Generic.Dictionary<string, Dictionary<string, DeviceSDK.PTDevice.Record>> _lstTask
-                = new Dictionary<string, Dictionary<string, DeviceSDK.PTDevice.Record>>();
+        private Dictionary<string, Dictionary<string, PTDevice.Record>> _lstTask
+                = new Dictionary<string, Dictionary<string, PTDevice.Record>>();
 
         public FormMain()
         {
@@ -74,9 +74,9 @@ namespace DataCollection
             // The file is opened and closed on every call, so each line is on disk before the next
             // device call.
             FileStream fs = File.Open(logFilePath, FileMode.Append);
-            StreamWriter us = new StreamWriter(fs);
-            us.WriteLine(strLog);
-            us.Close();
+            StreamWriter sw = new StreamWriter(fs);
+            sw.WriteLine(strLog);
+            sw.Close();
             fs.Close();
         }
 
@@ -149,7 +149,7 @@ namespace DataCollection
                         saveLog("TYPE=" + record.RecordType + ",RAWDATA=" + DeviceSDK.Miscellaneous.Assistant.ToHexString(record.RawData, 0, record.RawData.Length) + String.Format(",TIME={0:yyyy-MM-dd HH:mm:ss}", record.RecordTime) + String.Format(",ID={0}",record.GetId()));
                         if (record is PTDevice.TaskRecord)
                         {
-                            string szTaskId = ((PTDevice.TaskRecord)record).GetId();
+                            string szTaskId = record.GetId();
 
                             string taskKey = toTaskKey(szTaskId, deviceNo);
                             Dictionary<string, PTDevice.Record> tasks;
@@ -160,7 +160,7 @@ namespace DataCollection
                             else
                             {
                                 tasks = new Dictionary<string, PTDevice.Record>();
-                                _lstTask.Add(toTaskKey(szTaskId, deviceNo), tasks);
+                                _lstTask.Add(taskKey, tasks);
                             }
 
                             // Records are deduplicated by their ToString text within a task group.
@@ -455,7 +455,7 @@ namespace DataCollection
                             {
                                 logData.ParseLine(line);
                             }
-                            catch (Exception es)
+                            catch (Exception)
                             {
                                
                             }
