@@ -96,7 +96,7 @@ namespace DataCollection
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (chkClearAll.Checked)
-                device.ClearRecords(268435455);
+                device.ClearRecords(0x0fffffff);
             else
             {
                 int c;
@@ -108,7 +108,7 @@ namespace DataCollection
                     return;
                 }
 
-                device.ClearRecords(int.Parse(txtDeleteCount.Text));
+                device.ClearRecords(c);
             }
             
             device.DoBeep(800, 1, 300, 0);
